@@ -1,0 +1,26 @@
+using System;
+
+namespace DwArchiv
+{
+    /// <summary>
+    /// Carries the selection state from an assembly change to handlers; fields are public and can
+    /// be changed by any handler after construction.
+    /// </summary>
+    public class SestavaChangeSelectEventArgs : EventArgs
+    {
+        public int DeepIndex;
+        public int SestavaId;
+        public int AkceId;
+        public string Sequence;
+        public string ArchivPath;
+
+        public SestavaChangeSelectEventArgs( Int32 akceId, int deepIndex, Int32 sestavaId, string sequence, string archivPath )
+        {
+            AkceId = akceId;
+            DeepIndex = deepIndex;
+            SestavaId = sestavaId;
+            Sequence = sequence;
+            ArchivPath = archivPath;
+        }
+    }
+}
