@@ -178,6 +178,23 @@ namespace DwArchiv
     }
 
     /// <summary>
+    /// The archive entries of the section, keyed by their archive folder, so two entries for one
+    /// folder are refused.
+    /// </summary>
+    public class DwArchsCollection : ConfigurationElementCollection
+    {
+        protected override ConfigurationElement CreateNewElement( )
+        {
+            return new DwArchConfigElement();
+        }
+
+        protected override object GetElementKey( ConfigurationElement element )
+        {
+            return ((DwArchConfigElement)element).ArchivPath;
+        }
+    }
+
+    /// <summary>
     /// Section holding the archive entries under the "DwArchs" element.
     /// </summary>
     public class DwArchsSection : ConfigurationSection
