@@ -54,10 +54,9 @@ namespace DwArchiv
 
         /// <summary>
         /// Accepts either dots only (the default "." matches) or a drive letter, colon and
-        /// backslash path; the pattern is unanchored, so it is applied as the regex validator
-        /// defines matching.
+        /// backslash path; both alternatives are anchored, so the whole value must match one.
         /// </summary>
-        [RegexStringValidator(@"[.]*|\w{1}:\\[\w\\]+\S*")]
+        [RegexStringValidator(@"^[.]*$|^\w{1}:\\[\w\\]+\S*$")]
         [ConfigurationProperty("archiv", IsRequired = true, DefaultValue = @".")]
         public string ArchivPath
         {

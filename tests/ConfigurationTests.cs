@@ -59,6 +59,8 @@ namespace DwArchiv.Tests
                 Open( Entry1.Replace( "vykres_ext=\"dwg\"", "vykres_ext=\".dwg\"" ) ).GetSection( "DwArchs" ) );
             Assert.Throws<ConfigurationErrorsException>( ( ) =>
                 Open( Entry1 + Entry2.Replace( @"D:\Archiv2", @"C:\Archiv1" ) ).GetSection( "DwArchs" ) );
+            Assert.Throws<ConfigurationErrorsException>( ( ) =>
+                Open( Entry1.Replace( @"C:\Archiv1", "Archiv1" ) ).GetSection( "DwArchs" ) );
         }
 
         [Fact]
