@@ -212,8 +212,7 @@ namespace DwArchiv
         {
             get
             {
-                DwArchsCollection coll = (DwArchsCollection)this["DwArchs"];
-                return coll;
+                return (DwArchsCollection)this["DwArchs"];
             }
         }
 
