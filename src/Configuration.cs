@@ -199,13 +199,13 @@ namespace DwArchiv
     public class DwArchsSection : ConfigurationSection
     {
         private static bool _displayIt = false;
-        private DwArchsCollection sinks;
+        private DwArchsCollection dwArchs;
 
         public DwArchsSection( )
         {
             // This field is never read; the DwArchs property returns the collection created by the
             // configuration system instead.
-            this.sinks = new DwArchsCollection();
+            this.dwArchs = new DwArchsCollection();
         }
         [ConfigurationProperty("DwArchs")]
         public DwArchsCollection DwArchs
