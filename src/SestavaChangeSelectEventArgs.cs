@@ -14,7 +14,7 @@ namespace DwArchiv
         public string Sequence;
         public string ArchivPath;
 
-        public SestavaChangeSelectEventArgs( Int32 akceId, int deepIndex, Int32 sestavaId, string sequence, string archivPath )
+        public SestavaChangeSelectEventArgs( int akceId, int deepIndex, int sestavaId, string sequence, string archivPath )
         {
             AkceId = akceId;
             DeepIndex = deepIndex;
