@@ -3,7 +3,7 @@ using System.Configuration;
 namespace DwArchiv
 {
     /// <summary>
-    /// Has no members; only the parameterless constructor is shown.
+    /// Has no members besides its parameterless constructor.
     /// </summary>
     internal class DwArCfg 
     {
