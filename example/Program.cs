@@ -1,6 +1,5 @@
 using System;
 using System.Configuration;
-using DwArchiv;
 
 namespace DwArchiv.Example
 {
